@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class car_spawner : MonoBehaviour
+{
+    public GameObject[] cars;
+    private void Awake()
+    {
+      // Index stored by the selection menu; cars must list cars in that order.
+      int value= PlayerPrefs.GetInt("car");
+        Instantiate(cars[value], gameObject.transform.position,gameObject.transform.rotation);
+    }
+}
