@@ -6,7 +6,6 @@ public class car_spawner : MonoBehaviour
     private void Awake()
     {
       // Index stored by the selection menu; cars must list cars in that order.
-      int value= PlayerPrefs.GetInt("car");
-        Instantiate(cars[value], gameObject.transform.position,gameObject.transform.rotation);
+        Instantiate(cars[PlayerPrefs.GetInt("car")], gameObject.transform.position,gameObject.transform.rotation);
     }
 }
